@@ -252,6 +252,8 @@ namespace I87H17W_HT
                     }
                 
                 }
+                else
+                    HartFrame.objHTSendFrame.SdataLen = 0;
             }
             catch { MessageBox.Show("Data Field Format Error"); return; }
 

@@ -137,6 +137,12 @@ public class Form1Tests
                 Assert.Equal("0000", Text(form, "m_Rrepc"));
                 Assert.Equal("01 02 03 ", Text(form, "m_RData"));
 
+                Find<TextBox>(form, "m_HSData").Text = "";
+                Click(form, "btnSendHT");
+                Click(form, "btnRecvHT");
+                Assert.Equal("02", Text(form, "m_Rbytcnt"));
+                Assert.Equal("", Text(form, "m_RData"));
+
                 Find<ComboBox>(form, "m_HSDeli").SelectedIndex = 1;
                 Find<TextBox>(form, "m_HSAddr").Text = "26 4E 01 02 03";
                 Click(form, "btnSendHT");
