@@ -62,7 +62,8 @@ namespace I87H17W_HT
                 m_TO.Items.Add((i * 10).ToString());
             // The timeout items are multiples of 10, so index 10 gives 100.
             m_TO.SelectedIndex = 10;
-            // Checking Disable runs radioButton2_CheckedChanged, which keeps ichksum at 0.
+            // Disable is already checked in the designer, so no handler runs and ichksum keeps
+            // its default of 0.
             m_Disable.Checked = true;
 
             m_CH.SelectedIndex = 0;
